@@ -1,0 +1,8 @@
+namespace MD.LED
+{
+	public enum LEDTypeEnum
+	{
+		Segments,
+		Font
+	}
+}
