@@ -6,7 +6,7 @@ using System.Windows.Forms;
 
 namespace Microsoft.VisualBasic.PowerPacks
 {
-	// PLACEHOLDER: members only.
+	/// <summary>A shape drawn by its ShapeContainer; Enter is raised when it is clicked.</summary>
 	public abstract class Shape
 	{
 		public event PreviewKeyDownEventHandler PreviewKeyDown;
@@ -15,7 +15,19 @@ namespace Microsoft.VisualBasic.PowerPacks
 		public Point Location { get; set; }
 		public Size Size { get; set; }
 		public Color BorderColor { get; set; }
-		public int BorderWidth { get; set; }
+		public int BorderWidth { get; set; } = 1;
 		public Color SelectionColor { get; set; }
+
+		internal abstract void Draw(Graphics g);
+
+		internal void OnEnter()
+		{
+			Enter?.Invoke(this, EventArgs.Empty);
+		}
+
+		internal void OnPreviewKeyDown(PreviewKeyDownEventArgs e)
+		{
+			PreviewKeyDown?.Invoke(this, e);
+		}
 	}
 }

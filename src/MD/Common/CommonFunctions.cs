@@ -3,9 +3,23 @@ using System.Windows.Forms;
 
 namespace MD.Common
 {
-	// PLACEHOLDER: members only; the MD.Common issue scales the shapes.
 	public static class CommonFunctions
 	{
-		public static void ScaleShapes(ref Microsoft.VisualBasic.PowerPacks.ShapeContainer Container, SizeF Factor, BoundsSpecified Specified) { }
+		/// <summary>Scales each shape's location and size as a form's ScaleControl scales controls.</summary>
+		public static void ScaleShapes(ref Microsoft.VisualBasic.PowerPacks.ShapeContainer Container, SizeF Factor, BoundsSpecified Specified)
+		{
+			foreach (Microsoft.VisualBasic.PowerPacks.Shape shape in Container.Shapes)
+			{
+				Rectangle bounds = new Rectangle(shape.Location, shape.Size);
+				shape.Location = new Point(Scaled(bounds.X, Factor.Width, Specified & BoundsSpecified.X), Scaled(bounds.Y, Factor.Height, Specified & BoundsSpecified.Y));
+				shape.Size = new Size(Scaled(bounds.Width, Factor.Width, Specified & BoundsSpecified.Width), Scaled(bounds.Height, Factor.Height, Specified & BoundsSpecified.Height));
+			}
+			Container.Invalidate();
+		}
+
+		private static int Scaled(int value, float factor, BoundsSpecified specified)
+		{
+			return specified == BoundsSpecified.None ? value : (int)System.Math.Round(value * factor);
+		}
 	}
 }
