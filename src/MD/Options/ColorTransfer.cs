@@ -1,11 +1,31 @@
+using System.Drawing;
+
 namespace MD.Options
 {
-	// PLACEHOLDER: members only; the MD.Options issue writes the transfer.
-	public class ColorTransfer
+	/// <summary>
+	/// Ties ColorSelect controls to the colour options of a store: a change in a control is written
+	/// to the store under the name the control was added with.
+	/// </summary>
+	public class ColorTransfer : OptionTransfer<ColorSelect>
 	{
-		public ColorTransfer(ref OptionStore Store) { }
-		public void AddColorSelect(ref ColorSelect Control, ref string Name) { }
-		public void LoadFromStore(string Name) { }
-		public void LoadFromDefaults(string Name) { }
+		public ColorTransfer(ref OptionStore Store) : base(Store, OptionStore.OptionTypeEnum.Color)
+		{
+		}
+
+		public void AddColorSelect(ref ColorSelect Control, ref string Name)
+		{
+			m_oNames[Control] = Name;
+			Control.ColorChanged += ColorSelect_ColorChanged;
+		}
+
+		protected override void ShowValue(ColorSelect Control, string Name)
+		{
+			Control.SelectedColor = m_oStore.get_Color(Name);
+		}
+
+		private void ColorSelect_ColorChanged(ref ColorSelect sender, Color NewColor)
+		{
+			m_oStore.set_Color(m_oNames[sender], NewColor);
+		}
 	}
 }
