@@ -90,6 +90,7 @@ namespace MD.Options
 			udMinutes = new NumericUpDown { Maximum = 59 };
 			udSeconds = new NumericUpDown { Maximum = 59 };
 			Controls.AddRange(new Control[] { lblTime, udHours, udMinutes, udSeconds });
+			Resize += TimeSelect_Resize;
 			DoLayout();
 		}
 
@@ -190,14 +191,19 @@ namespace MD.Options
 		{
 			udHours.Visible = udHours.Maximum > 0;
 			int left = (int)m_iLabelWidth;
-			lblTime.SetBounds(0, 0, left, 20);
+			lblTime.SetBounds(0, 0, left, Math.Max(20, Height));
 			if (udHours.Maximum > 0)
 			{
-				udHours.SetBounds(left, 0, (int)m_iBoxWidthHours, 20);
+				udHours.SetBounds(left, 0, (int)m_iBoxWidthHours, udHours.Height);
 				left += (int)m_iBoxWidthHours + 5;
 			}
-			udMinutes.SetBounds(left, 0, (int)m_iBoxWidthMinutes, 20);
-			udSeconds.SetBounds(left + (int)m_iBoxWidthMinutes + 5, 0, (int)m_iBoxWidthSeconds, 20);
+			udMinutes.SetBounds(left, 0, (int)m_iBoxWidthMinutes, udMinutes.Height);
+			udSeconds.SetBounds(left + (int)m_iBoxWidthMinutes + 5, 0, (int)m_iBoxWidthSeconds, udSeconds.Height);
+		}
+
+		private void TimeSelect_Resize(object sender, EventArgs e)
+		{
+			DoLayout();
 		}
 
 		private void udTime_ValueChanged(object sender, EventArgs e)
