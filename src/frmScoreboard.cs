@@ -1141,23 +1141,15 @@ namespace Futsal_Scoreboard_Pro
 		}
 
 		/// <summary>
-		/// Copies the remote options into the server; a running server restarts with them.
+		/// Copies the remote options into the server without stopping or starting it: the user name
+		/// and password count from the next request, the port and Auto from the next Start.
 		/// </summary>
 		public void RemoteConfigureServerFromOptions(ref MD.HttpRemote.HttpRemoteServer Server, ref MD.Options.OptionStore Options)
 		{
-			bool running = Server.Running;
-			if (running)
-			{
-				Server.Stop();
-			}
 			Server.BasicAuthUsername = Options.get_Text("RemoteUsername");
 			Server.BasicAuthPassword = Options.get_Text("RemotePassword");
 			Server.Port = Conversions.ToInteger(Options.get_Text("RemotePort"));
 			Server.PortAuto = Conversions.ToBoolean(Options.get_Text("RemotePortAuto"));
-			if (running)
-			{
-				Server.Start();
-			}
 		}
 
 		public void RemoteSetServerRunning(bool Running, ref MD.HttpRemote.HttpRemoteServer Server, ref MD.Options.OptionStore Options, ref string ProgramName)

@@ -123,9 +123,10 @@ namespace FutsalScoreboardPro.Tests
 		}
 
 		[Fact]
-		public void ConfigureServerFromOptionsAppliesTheFourOptionsAndRestarts()
+		public void ConfigureServerFromOptionsAppliesTheFourOptionsAndLeavesARunningServerWhereItIs()
 		{
 			SetRunning(true);
+			int running = m_oBoard.m_oRemoteServer.LocalEndPoint.Port;
 			TcpListener holder;
 			int port = FreePort(out holder);
 			holder.Stop();
@@ -135,13 +136,11 @@ namespace FutsalScoreboardPro.Tests
 			modScoreboard.m_oRemoteOptions.set_Text("RemotePortAuto", "False");
 			HttpRemoteServer server = m_oBoard.m_oRemoteServer;
 			m_oBoard.RemoteConfigureServerFromOptions(ref server, ref modScoreboard.m_oRemoteOptions);
-			Assert.Equal("coach", server.BasicAuthUsername);
-			Assert.Equal("secret", server.BasicAuthPassword);
 			Assert.Equal(port, server.Port);
 			Assert.False(server.PortAuto);
-			Assert.True(server.Running);
-			Assert.Equal(port, server.LocalEndPoint.Port);
-			Assert.StartsWith("HTTP/1.1 200", Get(port, "/", "coach:secret"));
+			Assert.Equal(running, server.LocalEndPoint.Port);
+			Assert.StartsWith("HTTP/1.1 401", Get(running, "/"));
+			Assert.StartsWith("HTTP/1.1 200", Get(running, "/", "coach:secret"));
 		}
 
 		[Fact]
