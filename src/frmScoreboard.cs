@@ -1100,7 +1100,7 @@ namespace Futsal_Scoreboard_Pro
 			}
 			if (m_bTimeOfDay)
 			{
-				return DateTime.Now.ToString("HH:mm");
+				return DateTime.Now.ToString("HH:mm", System.Globalization.CultureInfo.InvariantCulture);
 			}
 			return TimeText(hPeriodTime.Time, hPeriodTime.CountDirection == MD.Timing.TimeKeeper.CountDirectionEnum.Down);
 		}

@@ -85,6 +85,24 @@ namespace FutsalScoreboardPro.Tests
 		}
 
 		[Fact]
+		public void TimeOfDayShowsHoursAndMinutesInACultureWithAnotherTimeSeparator()
+		{
+			frmScoreboard board = Board();
+			System.Globalization.CultureInfo culture = System.Threading.Thread.CurrentThread.CurrentCulture;
+			System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("fi-FI");
+			try
+			{
+				board.GameClockSwitch();
+				Assert.Matches("^[0-2][0-9]:[0-5][0-9]$", board.ledtPeriodTime.Text);
+			}
+			finally
+			{
+				System.Threading.Thread.CurrentThread.CurrentCulture = culture;
+				board.GameClockSwitch();
+			}
+		}
+
+		[Fact]
 		public void ScoresFoulsAndPeriodStopAtTheirEnds()
 		{
 			frmScoreboard board = Board();
