@@ -146,6 +146,14 @@ namespace FutsalScoreboardPro.Tests
 		}
 
 		[Fact]
+		public void TextAutoSizeMeasuresAnAmpersandAsTheLabelShowsIt()
+		{
+			Label name = new Label { Size = new Size(208, 60), Text = "Brighton & Hove", UseMnemonic = false };
+			new TextAutoSize(false, new Control[] { name }).RefreshFont();
+			Assert.InRange(TextRenderer.MeasureText(name.Text, name.Font, name.ClientSize, TextFormatFlags.SingleLine | TextFormatFlags.NoPrefix).Width, 1, 208);
+		}
+
+		[Fact]
 		public void WindowStateSaveLoadAndFullScreenGiveTheBoundsBack()
 		{
 			string product = "Futsal Scoreboard Pro Test";

@@ -51,8 +51,8 @@ namespace MD.Common
 			using (Font font = new Font(control.Font.FontFamily, size, control.Font.Style))
 			{
 				Size text = m_bMultiLine
-					? TextRenderer.MeasureText(control.Text, font, new Size(room.Width, int.MaxValue), TextFormatFlags.WordBreak)
-					: TextRenderer.MeasureText(control.Text, font, room, TextFormatFlags.SingleLine);
+					? TextRenderer.MeasureText(control.Text, font, new Size(room.Width, int.MaxValue), TextFormatFlags.WordBreak | TextFormatFlags.NoPrefix)
+					: TextRenderer.MeasureText(control.Text, font, room, TextFormatFlags.SingleLine | TextFormatFlags.NoPrefix);
 				return text.Width <= room.Width && text.Height <= room.Height;
 			}
 		}
