@@ -216,6 +216,8 @@ namespace FutsalScoreboardPro.Tests
 		{
 			frmScoreboard board = Board();
 			frmController controller = MyProject.Forms.frmController;
+			modScoreboard.SBOptions.set_Text("TeamNameHome", "Manchester United");
+			board.ApplyOptions();
 			controller.Show();
 			foreach (Button button in new[] { controller.btnScoreHomePlus1, controller.btnScoreVisitorPlus1, controller.btnScoreVisitorPlus1, controller.btnScoreVisitorMinus1,
 				controller.btnFoulsHomePlus1, controller.btnFoulsVisitorPlus1, controller.btnFoulsHomeMinus1, controller.btnPeriodPlus1, controller.btnPeriodPlus1, controller.btnPeriodMinus1 })
@@ -229,6 +231,7 @@ namespace FutsalScoreboardPro.Tests
 			{
 				Assert.Equal(board.Controls[name].Text, controller.Controls[name].Text);
 			}
+			Assert.InRange(TextRenderer.MeasureText(controller.lblTeamNameHome.Text, controller.lblTeamNameHome.Font, controller.lblTeamNameHome.ClientSize, TextFormatFlags.SingleLine | TextFormatFlags.NoPrefix).Width, 1, controller.lblTeamNameHome.ClientSize.Width);
 			controller.btnPeriodStartStop.PerformClick();
 			Assert.True(board.hPeriodTime.Running);
 			controller.btnTimeOut.PerformClick();

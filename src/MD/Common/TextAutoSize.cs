@@ -18,6 +18,16 @@ namespace MD.Common
 		{
 			m_bMultiLine = MultiLine;
 			m_oControls = Controls;
+			foreach (Control control in Controls)
+			{
+				control.TextChanged += Control_TextChanged;
+			}
+		}
+
+		/// <summary>A new text is fitted at once, as the control screen's texts come after its Load.</summary>
+		private void Control_TextChanged(object sender, EventArgs e)
+		{
+			RefreshFont();
 		}
 
 		public void RefreshFont()
