@@ -113,6 +113,8 @@ namespace Futsal_Scoreboard_Pro
 			Control coverTarget = this;
 			m_oCover = new MD.Common.RedrawCover(ref coverTarget);
 			InitializeComponent();
+			shpInner.Enter += HighlightNothing_Enter;
+			shpOuter.Enter += HighlightNothing_Enter;
 			m_oTimeOut.CountDirection = MD.Timing.TimeKeeper.CountDirectionEnum.Down;
 			RemoteConfigureServerFromOptions(ref m_oRemoteServer, ref modScoreboard.m_oRemoteOptions);
 			ApplyOptions();
@@ -709,6 +711,11 @@ namespace Futsal_Scoreboard_Pro
 		private void HighlightElement_Enter(object sender, EventArgs e)
 		{
 			MyHighlight.SelectedElement((Control)sender, false);
+		}
+
+		private void HighlightNothing_Enter(object sender, EventArgs e)
+		{
+			MyHighlight.SelectNothing();
 		}
 
 		private void mnuOptions_Click(object sender, EventArgs e)

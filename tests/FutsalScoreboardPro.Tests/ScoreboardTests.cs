@@ -191,6 +191,10 @@ namespace FutsalScoreboardPro.Tests
 			Assert.Equal("20:00", board.ledtPeriodTime.Text);
 			Press(board, Keys.Down);
 			Assert.Equal("19:59", board.ledtPeriodTime.Text);
+			Assert.True(board.MyHighlight.Visible);
+			// A click on the background, as on the control screen, selects nothing.
+			typeof(Control).GetMethod("OnMouseDown", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(board.ShapeContainer1, new object[] { new MouseEventArgs(MouseButtons.Left, 1, 20, 100, 0) });
+			Assert.False(board.MyHighlight.Visible);
 		}
 
 		[Fact]
