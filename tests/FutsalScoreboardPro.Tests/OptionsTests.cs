@@ -143,6 +143,22 @@ namespace FutsalScoreboardPro.Tests
 			Assert.Equal(Keys.Tab, modScoreboard.SBOptions.get_Key("StartStopClock"));
 		}
 
+		[Fact]
+		public void PictureSelectKeepsItsPictureWhenTheFileChosenIsNoPicture()
+		{
+			string picture = System.IO.Path.GetTempFileName();
+			string text = System.IO.Path.GetTempFileName();
+			new Bitmap(4, 4).Save(picture, System.Drawing.Imaging.ImageFormat.Png);
+			System.IO.File.WriteAllText(text, "not a picture");
+			frmOptions form = Open();
+			form.psTeamLogoHome.Picture = picture;
+			form.psTeamLogoHome.Picture = text;
+			form.btnOk.PerformClick();
+			System.IO.File.Delete(picture);
+			System.IO.File.Delete(text);
+			Assert.Equal(picture, modScoreboard.SBOptions.get_Picture("TeamLogoHome"));
+		}
+
 		/// <summary>Offers a key-down to the box as the message loop does; true when it was taken.</summary>
 		private static bool PressKey(Control Box, Keys Key)
 		{

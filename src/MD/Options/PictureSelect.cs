@@ -87,10 +87,18 @@ namespace MD.Options
 				{
 					return;
 				}
-				m_sPicture = value;
 				Image oldImage = picPicture.Image;
-				// The file is read into memory so that it is not held open.
-				picPicture.Image = File.Exists(value) ? Image.FromStream(new MemoryStream(File.ReadAllBytes(value))) : null;
+				// The file is read into memory so that it is not held open. A file that is no picture
+				// is not taken: the control keeps its picture.
+				try
+				{
+					picPicture.Image = File.Exists(value) ? Image.FromStream(new MemoryStream(File.ReadAllBytes(value))) : null;
+				}
+				catch (ArgumentException)
+				{
+					return;
+				}
+				m_sPicture = value;
 				oldImage?.Dispose();
 				PictureSelect me = this;
 				PictureChanged?.Invoke(ref me, value);
