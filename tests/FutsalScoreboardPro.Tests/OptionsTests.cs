@@ -4,6 +4,7 @@ using MD.Options;
 using Microsoft.Win32;
 using System;
 using System.Drawing;
+using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
@@ -157,6 +158,20 @@ namespace FutsalScoreboardPro.Tests
 			System.IO.File.Delete(picture);
 			System.IO.File.Delete(text);
 			Assert.Equal(picture, modScoreboard.SBOptions.get_Picture("TeamLogoHome"));
+		}
+
+		[Fact]
+		public void TimeSelectTakesAOneDigitEntryTypedIntoABox()
+		{
+			frmOptions form = Open();
+			form.TabControl1.SelectedTab = form.TabPage5;
+			TextBox box = form.tsTimeOutLength.udSeconds.Controls.OfType<TextBox>().First();
+			box.Focus();
+			// What a keystroke over the selected "0" does; focus moving to OK commits it.
+			box.Text = "5";
+			form.btnOk.Focus();
+			form.btnOk.PerformClick();
+			Assert.Equal(new TimeSpan(0, 1, 5), modScoreboard.SBOptions.get_Time("TimeOutLength"));
 		}
 
 		/// <summary>Offers a key-down to the box as the message loop does; true when it was taken.</summary>
