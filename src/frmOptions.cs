@@ -650,7 +650,7 @@ namespace Futsal_Scoreboard_Pro
 			this.csPeriod = new MD.Options.ColorSelect();
 			this.csNumberBackground = new MD.Options.ColorSelect();
 			this.Label2 = new System.Windows.Forms.Label();
-			this.udSelectedThickness = new System.Windows.Forms.NumericUpDown();
+			this.udSelectedThickness = new MD.Common.NumberBox();
 			this.csSelectedElement = new MD.Options.ColorSelect();
 			this.csFormBackground = new MD.Options.ColorSelect();
 			this.TabPage3 = new System.Windows.Forms.TabPage();

@@ -161,17 +161,22 @@ namespace FutsalScoreboardPro.Tests
 		}
 
 		[Fact]
-		public void TimeSelectTakesAOneDigitEntryTypedIntoABox()
+		public void OneDigitEntriesTypedIntoNumberBoxesAreTaken()
 		{
+			modScoreboard.SBOptions.set_Text("SelectedThicknes", "0");
 			frmOptions form = Open();
-			form.TabControl1.SelectedTab = form.TabPage5;
-			TextBox box = form.tsTimeOutLength.udSeconds.Controls.OfType<TextBox>().First();
-			box.Focus();
-			// What a keystroke over the selected "0" does; focus moving to OK commits it.
-			box.Text = "5";
-			form.btnOk.Focus();
+			foreach (NumericUpDown upDown in new[] { form.udSelectedThickness, form.tsTimeOutLength.udSeconds })
+			{
+				form.TabControl1.SelectedTab = (TabPage)(upDown.Parent is TabPage ? upDown.Parent : upDown.Parent.Parent);
+				TextBox box = upDown.Controls.OfType<TextBox>().First();
+				box.Focus();
+				// What a keystroke over the selected "0" does; focus moving to OK commits it.
+				box.Text = "5";
+				form.btnOk.Focus();
+			}
 			form.btnOk.PerformClick();
 			Assert.Equal(new TimeSpan(0, 1, 5), modScoreboard.SBOptions.get_Time("TimeOutLength"));
+			Assert.Equal("5", modScoreboard.SBOptions.get_Text("SelectedThicknes"));
 		}
 
 		/// <summary>Offers a key-down to the box as the message loop does; true when it was taken.</summary>

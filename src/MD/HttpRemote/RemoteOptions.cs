@@ -43,7 +43,7 @@ namespace MD.HttpRemote
 		{
 			txtUsername = new TextBox();
 			txtPassword = new TextBox();
-			nudPort = new NumericUpDown();
+			nudPort = new MD.Common.NumberBox();
 			chkAuto = new CheckBox();
 			btnStartStop = new Button();
 			lblAddress = new Label();

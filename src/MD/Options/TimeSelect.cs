@@ -86,9 +86,9 @@ namespace MD.Options
 		public TimeSelect()
 		{
 			lblTime = new Label { TextAlign = ContentAlignment.MiddleLeft };
-			udHours = new TimeBox { Maximum = 0 };
-			udMinutes = new TimeBox { Maximum = 59 };
-			udSeconds = new TimeBox { Maximum = 59 };
+			udHours = new MD.Common.NumberBox { Maximum = 0 };
+			udMinutes = new MD.Common.NumberBox { Maximum = 59 };
+			udSeconds = new MD.Common.NumberBox { Maximum = 59 };
 			Controls.AddRange(new Control[] { lblTime, udHours, udMinutes, udSeconds });
 			Resize += TimeSelect_Resize;
 			DoLayout();
@@ -211,19 +211,6 @@ namespace MD.Options
 			if (!m_bShowing)
 			{
 				Time = new TimeSpan((int)udHours.Value, (int)udMinutes.Value, 0) + TimeSpan.FromSeconds((double)udSeconds.Value);
-			}
-		}
-
-		/// <summary>
-		/// A box that ends each rewrite of its own text with ChangingText off, as .NET does: Mono leaves it on
-		/// when the text written is the same, and then takes the user's next one-character edit for its own.
-		/// </summary>
-		private class TimeBox : NumericUpDown
-		{
-			protected override void UpdateEditText()
-			{
-				base.UpdateEditText();
-				ChangingText = false;
 			}
 		}
 	}
