@@ -1029,7 +1029,7 @@ namespace Futsal_Scoreboard_Pro
 
 		/// <summary>
 		/// Gives the period clock its direction and length (reset when either changed) and both
-		/// windows the options' colours, texts, pictures and digit type.
+		/// windows the options' colours (the borders take the text's), texts, pictures and digit type.
 		/// </summary>
 		public void ApplyOptions()
 		{
@@ -1063,6 +1063,11 @@ namespace Futsal_Scoreboard_Pro
 				display.Controls[m_sLabels[i]].Text = options.get_Text(m_sLabelTexts[i]);
 				display.Controls[m_sLabels[i]].ForeColor = options.get_Color(m_sLabelColors[i]);
 			}
+			foreach (Microsoft.VisualBasic.PowerPacks.Shape shape in ((Microsoft.VisualBasic.PowerPacks.ShapeContainer)display.Controls["ShapeContainer1"]).Shapes)
+			{
+				shape.BorderColor = options.get_Color("Text");
+			}
+			display.Controls["ShapeContainer1"].Invalidate();
 			for (int i = 0; i < m_sPictures.Length; i++)
 			{
 				string file = options.get_Picture(m_sPictureOptions[i]);

@@ -205,12 +205,14 @@ namespace FutsalScoreboardPro.Tests
 			modScoreboard.SBOptions.set_Text("TeamNameHome", "Lions");
 			modScoreboard.SBOptions.set_Color("TeamNameHome", Color.Red);
 			modScoreboard.SBOptions.set_Color("Separator", Color.Blue);
+			modScoreboard.SBOptions.set_Color("Text", Color.Green);
 			modScoreboard.SBOptions.set_DigitType("DigitType", MD.LED.LEDTypeEnum.Font);
 			modScoreboard.SBOptions.set_Time("PeriodLength", TimeSpan.FromMinutes(25));
 			board.ApplyOptions();
 			Assert.Equal("Cup Final Lions", board.lblTitle.Text + " " + board.lblTeamNameHome.Text);
 			Assert.Equal(Color.Red.ToArgb(), board.lblTeamNameHome.ForeColor.ToArgb());
 			Assert.Equal(Color.Blue.ToArgb(), board.ledtPeriodTime.SeparatorColor.ToArgb());
+			Assert.Equal(Color.Green.ToArgb(), board.shpOuter.BorderColor.ToArgb());
 			Assert.Equal(MD.LED.LEDTypeEnum.Font, board.lednFoulsH.DigitType);
 			Assert.Equal("25:00", board.ledtPeriodTime.Text);
 		}
