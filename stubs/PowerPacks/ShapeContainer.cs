@@ -24,6 +24,7 @@ namespace Microsoft.VisualBasic.PowerPacks
 		public ShapeContainer()
 		{
 			SetStyle(ControlStyles.SupportsTransparentBackColor | ControlStyles.OptimizedDoubleBuffer | ControlStyles.ResizeRedraw, true);
+			SetStyle(ControlStyles.Selectable, false);
 			BackColor = Color.Transparent;
 			Dock = DockStyle.Fill;
 		}
@@ -41,8 +42,11 @@ namespace Microsoft.VisualBasic.PowerPacks
 		{
 			base.OnMouseDown(e);
 			m_oFocused = Shapes.Find(shape => new Rectangle(shape.Location, shape.Size).Contains(e.Location));
-			Focus();
-			m_oFocused?.OnEnter();
+			if (m_oFocused != null)
+			{
+				Focus();
+				m_oFocused.OnEnter();
+			}
 		}
 
 		protected override void OnPreviewKeyDown(PreviewKeyDownEventArgs e)

@@ -192,8 +192,12 @@ namespace FutsalScoreboardPro.Tests
 			Press(board, Keys.Down);
 			Assert.Equal("19:59", board.ledtPeriodTime.Text);
 			Assert.True(board.MyHighlight.Visible);
-			// A click on the background, as on the control screen, selects nothing.
-			typeof(Control).GetMethod("OnMouseDown", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(board.ShapeContainer1, new object[] { new MouseEventArgs(MouseButtons.Left, 1, 20, 100, 0) });
+			Action<int, int> click = (x, y) => typeof(Control).GetMethod("OnMouseDown", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(board.ShapeContainer1, new object[] { new MouseEventArgs(MouseButtons.Left, 1, x, y, 0) });
+			// A click beside the borders leaves the selection; one on the background inside them, as on the control screen, selects nothing.
+			click(2, 2);
+			Press(board, Keys.Down);
+			Assert.Equal("19:58", board.ledtPeriodTime.Text);
+			click(20, 100);
 			Assert.False(board.MyHighlight.Visible);
 		}
 
