@@ -719,15 +719,15 @@ namespace Futsal_Scoreboard_Pro
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				EventHandler value2 = HighlightElement_Enter;
+				EventHandler handler = HighlightElement_Enter;
 				if (_lednFoulsV != null)
 				{
-					_lednFoulsV.Enter -= value2;
+					_lednFoulsV.Enter -= handler;
 				}
 				_lednFoulsV = value;
 				if (_lednFoulsV != null)
 				{
-					_lednFoulsV.Enter += value2;
+					_lednFoulsV.Enter += handler;
 				}
 			}
 		}
@@ -741,15 +741,15 @@ namespace Futsal_Scoreboard_Pro
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				EventHandler value2 = HighlightElement_Enter;
+				EventHandler handler = HighlightElement_Enter;
 				if (_lednFoulsH != null)
 				{
-					_lednFoulsH.Enter -= value2;
+					_lednFoulsH.Enter -= handler;
 				}
 				_lednFoulsH = value;
 				if (_lednFoulsH != null)
 				{
-					_lednFoulsH.Enter += value2;
+					_lednFoulsH.Enter += handler;
 				}
 			}
 		}
@@ -854,15 +854,15 @@ namespace Futsal_Scoreboard_Pro
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				EventHandler value2 = HighlightElement_Enter;
+				EventHandler handler = HighlightElement_Enter;
 				if (_lednPeriod != null)
 				{
-					_lednPeriod.Enter -= value2;
+					_lednPeriod.Enter -= handler;
 				}
 				_lednPeriod = value;
 				if (_lednPeriod != null)
 				{
-					_lednPeriod.Enter += value2;
+					_lednPeriod.Enter += handler;
 				}
 			}
 		}
@@ -876,15 +876,15 @@ namespace Futsal_Scoreboard_Pro
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				EventHandler value2 = HighlightElement_Enter;
+				EventHandler handler = HighlightElement_Enter;
 				if (_lednScoreVisitor != null)
 				{
-					_lednScoreVisitor.Enter -= value2;
+					_lednScoreVisitor.Enter -= handler;
 				}
 				_lednScoreVisitor = value;
 				if (_lednScoreVisitor != null)
 				{
-					_lednScoreVisitor.Enter += value2;
+					_lednScoreVisitor.Enter += handler;
 				}
 			}
 		}
@@ -898,15 +898,15 @@ namespace Futsal_Scoreboard_Pro
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				EventHandler value2 = HighlightElement_Enter;
+				EventHandler handler = HighlightElement_Enter;
 				if (_lednScoreHome != null)
 				{
-					_lednScoreHome.Enter -= value2;
+					_lednScoreHome.Enter -= handler;
 				}
 				_lednScoreHome = value;
 				if (_lednScoreHome != null)
 				{
-					_lednScoreHome.Enter += value2;
+					_lednScoreHome.Enter += handler;
 				}
 			}
 		}
@@ -946,15 +946,15 @@ namespace Futsal_Scoreboard_Pro
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				EventHandler value2 = HighlightElement_Enter;
+				EventHandler handler = HighlightElement_Enter;
 				if (_ledtPeriodTime != null)
 				{
-					_ledtPeriodTime.Enter -= value2;
+					_ledtPeriodTime.Enter -= handler;
 				}
 				_ledtPeriodTime = value;
 				if (_ledtPeriodTime != null)
 				{
-					_ledtPeriodTime.Enter += value2;
+					_ledtPeriodTime.Enter += handler;
 				}
 			}
 		}
@@ -981,18 +981,18 @@ namespace Futsal_Scoreboard_Pro
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				PreviewKeyDownEventHandler value2 = ArrowKeys_PreviewKeyDown;
-				EventHandler value3 = HighlightNothing_Enter;
+				PreviewKeyDownEventHandler handler = ArrowKeys_PreviewKeyDown;
+				EventHandler handler1 = HighlightNothing_Enter;
 				if (_shpInner != null)
 				{
-					_shpInner.PreviewKeyDown -= value2;
-					_shpInner.Enter -= value3;
+					_shpInner.PreviewKeyDown -= handler;
+					_shpInner.Enter -= handler1;
 				}
 				_shpInner = value;
 				if (_shpInner != null)
 				{
-					_shpInner.PreviewKeyDown += value2;
-					_shpInner.Enter += value3;
+					_shpInner.PreviewKeyDown += handler;
+					_shpInner.Enter += handler1;
 				}
 			}
 		}
@@ -1006,18 +1006,18 @@ namespace Futsal_Scoreboard_Pro
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				PreviewKeyDownEventHandler value2 = ArrowKeys_PreviewKeyDown;
-				EventHandler value3 = HighlightNothing_Enter;
+				PreviewKeyDownEventHandler handler = ArrowKeys_PreviewKeyDown;
+				EventHandler handler1 = HighlightNothing_Enter;
 				if (_shpOuter != null)
 				{
-					_shpOuter.PreviewKeyDown -= value2;
-					_shpOuter.Enter -= value3;
+					_shpOuter.PreviewKeyDown -= handler;
+					_shpOuter.Enter -= handler1;
 				}
 				_shpOuter = value;
 				if (_shpOuter != null)
 				{
-					_shpOuter.PreviewKeyDown += value2;
-					_shpOuter.Enter += value3;
+					_shpOuter.PreviewKeyDown += handler;
+					_shpOuter.Enter += handler1;
 				}
 			}
 		}
@@ -1044,15 +1044,15 @@ namespace Futsal_Scoreboard_Pro
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				EventHandler value2 = HighlightNothing_Enter;
+				EventHandler handler = HighlightNothing_Enter;
 				if (_tsPeriodTime != null)
 				{
-					_tsPeriodTime.Enter -= value2;
+					_tsPeriodTime.Enter -= handler;
 				}
 				_tsPeriodTime = value;
 				if (_tsPeriodTime != null)
 				{
-					_tsPeriodTime.Enter += value2;
+					_tsPeriodTime.Enter += handler;
 				}
 			}
 		}
@@ -1066,21 +1066,21 @@ namespace Futsal_Scoreboard_Pro
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				EventHandler value2 = btnPeriodStartStop_Click_1;
-				PreviewKeyDownEventHandler value3 = ArrowKeys_PreviewKeyDown;
-				EventHandler value4 = HighlightNothing_Enter;
+				EventHandler handler = btnPeriodStartStop_Click_1;
+				PreviewKeyDownEventHandler handler1 = ArrowKeys_PreviewKeyDown;
+				EventHandler handler2 = HighlightNothing_Enter;
 				if (_btnPeriodStartStop != null)
 				{
-					_btnPeriodStartStop.Click -= value2;
-					_btnPeriodStartStop.PreviewKeyDown -= value3;
-					_btnPeriodStartStop.Enter -= value4;
+					_btnPeriodStartStop.Click -= handler;
+					_btnPeriodStartStop.PreviewKeyDown -= handler1;
+					_btnPeriodStartStop.Enter -= handler2;
 				}
 				_btnPeriodStartStop = value;
 				if (_btnPeriodStartStop != null)
 				{
-					_btnPeriodStartStop.Click += value2;
-					_btnPeriodStartStop.PreviewKeyDown += value3;
-					_btnPeriodStartStop.Enter += value4;
+					_btnPeriodStartStop.Click += handler;
+					_btnPeriodStartStop.PreviewKeyDown += handler1;
+					_btnPeriodStartStop.Enter += handler2;
 				}
 			}
 		}
@@ -1094,21 +1094,21 @@ namespace Futsal_Scoreboard_Pro
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				EventHandler value2 = btnPeriodReset_Click_1;
-				PreviewKeyDownEventHandler value3 = ArrowKeys_PreviewKeyDown;
-				EventHandler value4 = HighlightNothing_Enter;
+				EventHandler handler = btnPeriodReset_Click_1;
+				PreviewKeyDownEventHandler handler1 = ArrowKeys_PreviewKeyDown;
+				EventHandler handler2 = HighlightNothing_Enter;
 				if (_btnPeriodReset != null)
 				{
-					_btnPeriodReset.Click -= value2;
-					_btnPeriodReset.PreviewKeyDown -= value3;
-					_btnPeriodReset.Enter -= value4;
+					_btnPeriodReset.Click -= handler;
+					_btnPeriodReset.PreviewKeyDown -= handler1;
+					_btnPeriodReset.Enter -= handler2;
 				}
 				_btnPeriodReset = value;
 				if (_btnPeriodReset != null)
 				{
-					_btnPeriodReset.Click += value2;
-					_btnPeriodReset.PreviewKeyDown += value3;
-					_btnPeriodReset.Enter += value4;
+					_btnPeriodReset.Click += handler;
+					_btnPeriodReset.PreviewKeyDown += handler1;
+					_btnPeriodReset.Enter += handler2;
 				}
 			}
 		}
@@ -1122,21 +1122,21 @@ namespace Futsal_Scoreboard_Pro
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				EventHandler value2 = btnPeriodSet_Click_1;
-				PreviewKeyDownEventHandler value3 = ArrowKeys_PreviewKeyDown;
-				EventHandler value4 = HighlightNothing_Enter;
+				EventHandler handler = btnPeriodSet_Click_1;
+				PreviewKeyDownEventHandler handler1 = ArrowKeys_PreviewKeyDown;
+				EventHandler handler2 = HighlightNothing_Enter;
 				if (_btnPeriodSet != null)
 				{
-					_btnPeriodSet.Click -= value2;
-					_btnPeriodSet.PreviewKeyDown -= value3;
-					_btnPeriodSet.Enter -= value4;
+					_btnPeriodSet.Click -= handler;
+					_btnPeriodSet.PreviewKeyDown -= handler1;
+					_btnPeriodSet.Enter -= handler2;
 				}
 				_btnPeriodSet = value;
 				if (_btnPeriodSet != null)
 				{
-					_btnPeriodSet.Click += value2;
-					_btnPeriodSet.PreviewKeyDown += value3;
-					_btnPeriodSet.Enter += value4;
+					_btnPeriodSet.Click += handler;
+					_btnPeriodSet.PreviewKeyDown += handler1;
+					_btnPeriodSet.Enter += handler2;
 				}
 			}
 		}
@@ -1150,21 +1150,21 @@ namespace Futsal_Scoreboard_Pro
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				EventHandler value2 = btnGameClock_Click_1;
-				PreviewKeyDownEventHandler value3 = ArrowKeys_PreviewKeyDown;
-				EventHandler value4 = HighlightNothing_Enter;
+				EventHandler handler = btnGameClock_Click_1;
+				PreviewKeyDownEventHandler handler1 = ArrowKeys_PreviewKeyDown;
+				EventHandler handler2 = HighlightNothing_Enter;
 				if (_btnGameClock != null)
 				{
-					_btnGameClock.Click -= value2;
-					_btnGameClock.PreviewKeyDown -= value3;
-					_btnGameClock.Enter -= value4;
+					_btnGameClock.Click -= handler;
+					_btnGameClock.PreviewKeyDown -= handler1;
+					_btnGameClock.Enter -= handler2;
 				}
 				_btnGameClock = value;
 				if (_btnGameClock != null)
 				{
-					_btnGameClock.Click += value2;
-					_btnGameClock.PreviewKeyDown += value3;
-					_btnGameClock.Enter += value4;
+					_btnGameClock.Click += handler;
+					_btnGameClock.PreviewKeyDown += handler1;
+					_btnGameClock.Enter += handler2;
 				}
 			}
 		}
@@ -1178,21 +1178,21 @@ namespace Futsal_Scoreboard_Pro
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				EventHandler value2 = btnScoreHomePlus1_Click_1;
-				PreviewKeyDownEventHandler value3 = ArrowKeys_PreviewKeyDown;
-				EventHandler value4 = HighlightNothing_Enter;
+				EventHandler handler = btnScoreHomePlus1_Click_1;
+				PreviewKeyDownEventHandler handler1 = ArrowKeys_PreviewKeyDown;
+				EventHandler handler2 = HighlightNothing_Enter;
 				if (_btnScoreHomePlus1 != null)
 				{
-					_btnScoreHomePlus1.Click -= value2;
-					_btnScoreHomePlus1.PreviewKeyDown -= value3;
-					_btnScoreHomePlus1.Enter -= value4;
+					_btnScoreHomePlus1.Click -= handler;
+					_btnScoreHomePlus1.PreviewKeyDown -= handler1;
+					_btnScoreHomePlus1.Enter -= handler2;
 				}
 				_btnScoreHomePlus1 = value;
 				if (_btnScoreHomePlus1 != null)
 				{
-					_btnScoreHomePlus1.Click += value2;
-					_btnScoreHomePlus1.PreviewKeyDown += value3;
-					_btnScoreHomePlus1.Enter += value4;
+					_btnScoreHomePlus1.Click += handler;
+					_btnScoreHomePlus1.PreviewKeyDown += handler1;
+					_btnScoreHomePlus1.Enter += handler2;
 				}
 			}
 		}
@@ -1206,21 +1206,21 @@ namespace Futsal_Scoreboard_Pro
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				EventHandler value2 = btnScoreVisitorPlus1_Click_1;
-				PreviewKeyDownEventHandler value3 = ArrowKeys_PreviewKeyDown;
-				EventHandler value4 = HighlightNothing_Enter;
+				EventHandler handler = btnScoreVisitorPlus1_Click_1;
+				PreviewKeyDownEventHandler handler1 = ArrowKeys_PreviewKeyDown;
+				EventHandler handler2 = HighlightNothing_Enter;
 				if (_btnScoreVisitorPlus1 != null)
 				{
-					_btnScoreVisitorPlus1.Click -= value2;
-					_btnScoreVisitorPlus1.PreviewKeyDown -= value3;
-					_btnScoreVisitorPlus1.Enter -= value4;
+					_btnScoreVisitorPlus1.Click -= handler;
+					_btnScoreVisitorPlus1.PreviewKeyDown -= handler1;
+					_btnScoreVisitorPlus1.Enter -= handler2;
 				}
 				_btnScoreVisitorPlus1 = value;
 				if (_btnScoreVisitorPlus1 != null)
 				{
-					_btnScoreVisitorPlus1.Click += value2;
-					_btnScoreVisitorPlus1.PreviewKeyDown += value3;
-					_btnScoreVisitorPlus1.Enter += value4;
+					_btnScoreVisitorPlus1.Click += handler;
+					_btnScoreVisitorPlus1.PreviewKeyDown += handler1;
+					_btnScoreVisitorPlus1.Enter += handler2;
 				}
 			}
 		}
@@ -1234,21 +1234,21 @@ namespace Futsal_Scoreboard_Pro
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				EventHandler value2 = btnFoulsVisitorPlus1_Click;
-				PreviewKeyDownEventHandler value3 = ArrowKeys_PreviewKeyDown;
-				EventHandler value4 = HighlightNothing_Enter;
+				EventHandler handler = btnFoulsVisitorPlus1_Click;
+				PreviewKeyDownEventHandler handler1 = ArrowKeys_PreviewKeyDown;
+				EventHandler handler2 = HighlightNothing_Enter;
 				if (_btnFoulsVisitorPlus1 != null)
 				{
-					_btnFoulsVisitorPlus1.Click -= value2;
-					_btnFoulsVisitorPlus1.PreviewKeyDown -= value3;
-					_btnFoulsVisitorPlus1.Enter -= value4;
+					_btnFoulsVisitorPlus1.Click -= handler;
+					_btnFoulsVisitorPlus1.PreviewKeyDown -= handler1;
+					_btnFoulsVisitorPlus1.Enter -= handler2;
 				}
 				_btnFoulsVisitorPlus1 = value;
 				if (_btnFoulsVisitorPlus1 != null)
 				{
-					_btnFoulsVisitorPlus1.Click += value2;
-					_btnFoulsVisitorPlus1.PreviewKeyDown += value3;
-					_btnFoulsVisitorPlus1.Enter += value4;
+					_btnFoulsVisitorPlus1.Click += handler;
+					_btnFoulsVisitorPlus1.PreviewKeyDown += handler1;
+					_btnFoulsVisitorPlus1.Enter += handler2;
 				}
 			}
 		}
@@ -1262,21 +1262,21 @@ namespace Futsal_Scoreboard_Pro
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				EventHandler value2 = btnFoulsHomePlus1_Click;
-				PreviewKeyDownEventHandler value3 = ArrowKeys_PreviewKeyDown;
-				EventHandler value4 = HighlightNothing_Enter;
+				EventHandler handler = btnFoulsHomePlus1_Click;
+				PreviewKeyDownEventHandler handler1 = ArrowKeys_PreviewKeyDown;
+				EventHandler handler2 = HighlightNothing_Enter;
 				if (_btnFoulsHomePlus1 != null)
 				{
-					_btnFoulsHomePlus1.Click -= value2;
-					_btnFoulsHomePlus1.PreviewKeyDown -= value3;
-					_btnFoulsHomePlus1.Enter -= value4;
+					_btnFoulsHomePlus1.Click -= handler;
+					_btnFoulsHomePlus1.PreviewKeyDown -= handler1;
+					_btnFoulsHomePlus1.Enter -= handler2;
 				}
 				_btnFoulsHomePlus1 = value;
 				if (_btnFoulsHomePlus1 != null)
 				{
-					_btnFoulsHomePlus1.Click += value2;
-					_btnFoulsHomePlus1.PreviewKeyDown += value3;
-					_btnFoulsHomePlus1.Enter += value4;
+					_btnFoulsHomePlus1.Click += handler;
+					_btnFoulsHomePlus1.PreviewKeyDown += handler1;
+					_btnFoulsHomePlus1.Enter += handler2;
 				}
 			}
 		}
@@ -1290,21 +1290,21 @@ namespace Futsal_Scoreboard_Pro
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				EventHandler value2 = btnPeriodPlus1_Click_1;
-				PreviewKeyDownEventHandler value3 = ArrowKeys_PreviewKeyDown;
-				EventHandler value4 = HighlightNothing_Enter;
+				EventHandler handler = btnPeriodPlus1_Click_1;
+				PreviewKeyDownEventHandler handler1 = ArrowKeys_PreviewKeyDown;
+				EventHandler handler2 = HighlightNothing_Enter;
 				if (_btnPeriodPlus1 != null)
 				{
-					_btnPeriodPlus1.Click -= value2;
-					_btnPeriodPlus1.PreviewKeyDown -= value3;
-					_btnPeriodPlus1.Enter -= value4;
+					_btnPeriodPlus1.Click -= handler;
+					_btnPeriodPlus1.PreviewKeyDown -= handler1;
+					_btnPeriodPlus1.Enter -= handler2;
 				}
 				_btnPeriodPlus1 = value;
 				if (_btnPeriodPlus1 != null)
 				{
-					_btnPeriodPlus1.Click += value2;
-					_btnPeriodPlus1.PreviewKeyDown += value3;
-					_btnPeriodPlus1.Enter += value4;
+					_btnPeriodPlus1.Click += handler;
+					_btnPeriodPlus1.PreviewKeyDown += handler1;
+					_btnPeriodPlus1.Enter += handler2;
 				}
 			}
 		}
@@ -1318,21 +1318,21 @@ namespace Futsal_Scoreboard_Pro
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				EventHandler value2 = btnPeriodMinus1_Click_1;
-				PreviewKeyDownEventHandler value3 = ArrowKeys_PreviewKeyDown;
-				EventHandler value4 = HighlightNothing_Enter;
+				EventHandler handler = btnPeriodMinus1_Click_1;
+				PreviewKeyDownEventHandler handler1 = ArrowKeys_PreviewKeyDown;
+				EventHandler handler2 = HighlightNothing_Enter;
 				if (_btnPeriodMinus1 != null)
 				{
-					_btnPeriodMinus1.Click -= value2;
-					_btnPeriodMinus1.PreviewKeyDown -= value3;
-					_btnPeriodMinus1.Enter -= value4;
+					_btnPeriodMinus1.Click -= handler;
+					_btnPeriodMinus1.PreviewKeyDown -= handler1;
+					_btnPeriodMinus1.Enter -= handler2;
 				}
 				_btnPeriodMinus1 = value;
 				if (_btnPeriodMinus1 != null)
 				{
-					_btnPeriodMinus1.Click += value2;
-					_btnPeriodMinus1.PreviewKeyDown += value3;
-					_btnPeriodMinus1.Enter += value4;
+					_btnPeriodMinus1.Click += handler;
+					_btnPeriodMinus1.PreviewKeyDown += handler1;
+					_btnPeriodMinus1.Enter += handler2;
 				}
 			}
 		}
@@ -1346,21 +1346,21 @@ namespace Futsal_Scoreboard_Pro
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				EventHandler value2 = btnNewGame_Click_1;
-				PreviewKeyDownEventHandler value3 = ArrowKeys_PreviewKeyDown;
-				EventHandler value4 = HighlightNothing_Enter;
+				EventHandler handler = btnNewGame_Click_1;
+				PreviewKeyDownEventHandler handler1 = ArrowKeys_PreviewKeyDown;
+				EventHandler handler2 = HighlightNothing_Enter;
 				if (_btnNewGame != null)
 				{
-					_btnNewGame.Click -= value2;
-					_btnNewGame.PreviewKeyDown -= value3;
-					_btnNewGame.Enter -= value4;
+					_btnNewGame.Click -= handler;
+					_btnNewGame.PreviewKeyDown -= handler1;
+					_btnNewGame.Enter -= handler2;
 				}
 				_btnNewGame = value;
 				if (_btnNewGame != null)
 				{
-					_btnNewGame.Click += value2;
-					_btnNewGame.PreviewKeyDown += value3;
-					_btnNewGame.Enter += value4;
+					_btnNewGame.Click += handler;
+					_btnNewGame.PreviewKeyDown += handler1;
+					_btnNewGame.Enter += handler2;
 				}
 			}
 		}
@@ -1374,21 +1374,21 @@ namespace Futsal_Scoreboard_Pro
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				EventHandler value2 = btnExit_Click_1;
-				PreviewKeyDownEventHandler value3 = ArrowKeys_PreviewKeyDown;
-				EventHandler value4 = HighlightNothing_Enter;
+				EventHandler handler = btnExit_Click_1;
+				PreviewKeyDownEventHandler handler1 = ArrowKeys_PreviewKeyDown;
+				EventHandler handler2 = HighlightNothing_Enter;
 				if (_btnExit != null)
 				{
-					_btnExit.Click -= value2;
-					_btnExit.PreviewKeyDown -= value3;
-					_btnExit.Enter -= value4;
+					_btnExit.Click -= handler;
+					_btnExit.PreviewKeyDown -= handler1;
+					_btnExit.Enter -= handler2;
 				}
 				_btnExit = value;
 				if (_btnExit != null)
 				{
-					_btnExit.Click += value2;
-					_btnExit.PreviewKeyDown += value3;
-					_btnExit.Enter += value4;
+					_btnExit.Click += handler;
+					_btnExit.PreviewKeyDown += handler1;
+					_btnExit.Enter += handler2;
 				}
 			}
 		}
@@ -1402,21 +1402,21 @@ namespace Futsal_Scoreboard_Pro
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				EventHandler value2 = btnOptions_Click;
-				PreviewKeyDownEventHandler value3 = ArrowKeys_PreviewKeyDown;
-				EventHandler value4 = HighlightNothing_Enter;
+				EventHandler handler = btnOptions_Click;
+				PreviewKeyDownEventHandler handler1 = ArrowKeys_PreviewKeyDown;
+				EventHandler handler2 = HighlightNothing_Enter;
 				if (_btnOptions != null)
 				{
-					_btnOptions.Click -= value2;
-					_btnOptions.PreviewKeyDown -= value3;
-					_btnOptions.Enter -= value4;
+					_btnOptions.Click -= handler;
+					_btnOptions.PreviewKeyDown -= handler1;
+					_btnOptions.Enter -= handler2;
 				}
 				_btnOptions = value;
 				if (_btnOptions != null)
 				{
-					_btnOptions.Click += value2;
-					_btnOptions.PreviewKeyDown += value3;
-					_btnOptions.Enter += value4;
+					_btnOptions.Click += handler;
+					_btnOptions.PreviewKeyDown += handler1;
+					_btnOptions.Enter += handler2;
 				}
 			}
 		}
@@ -1430,21 +1430,21 @@ namespace Futsal_Scoreboard_Pro
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				EventHandler value2 = btnHelp_Click;
-				PreviewKeyDownEventHandler value3 = ArrowKeys_PreviewKeyDown;
-				EventHandler value4 = HighlightNothing_Enter;
+				EventHandler handler = btnHelp_Click;
+				PreviewKeyDownEventHandler handler1 = ArrowKeys_PreviewKeyDown;
+				EventHandler handler2 = HighlightNothing_Enter;
 				if (_btnHelp != null)
 				{
-					_btnHelp.Click -= value2;
-					_btnHelp.PreviewKeyDown -= value3;
-					_btnHelp.Enter -= value4;
+					_btnHelp.Click -= handler;
+					_btnHelp.PreviewKeyDown -= handler1;
+					_btnHelp.Enter -= handler2;
 				}
 				_btnHelp = value;
 				if (_btnHelp != null)
 				{
-					_btnHelp.Click += value2;
-					_btnHelp.PreviewKeyDown += value3;
-					_btnHelp.Enter += value4;
+					_btnHelp.Click += handler;
+					_btnHelp.PreviewKeyDown += handler1;
+					_btnHelp.Enter += handler2;
 				}
 			}
 		}
@@ -1458,21 +1458,21 @@ namespace Futsal_Scoreboard_Pro
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				PreviewKeyDownEventHandler value2 = ArrowKeys_PreviewKeyDown;
-				EventHandler value3 = HighlightNothing_Enter;
-				EventHandler value4 = btnScoreHomeMinus1_Click;
+				PreviewKeyDownEventHandler handler = ArrowKeys_PreviewKeyDown;
+				EventHandler handler1 = HighlightNothing_Enter;
+				EventHandler handler2 = btnScoreHomeMinus1_Click;
 				if (_btnScoreHomeMinus1 != null)
 				{
-					_btnScoreHomeMinus1.PreviewKeyDown -= value2;
-					_btnScoreHomeMinus1.Enter -= value3;
-					_btnScoreHomeMinus1.Click -= value4;
+					_btnScoreHomeMinus1.PreviewKeyDown -= handler;
+					_btnScoreHomeMinus1.Enter -= handler1;
+					_btnScoreHomeMinus1.Click -= handler2;
 				}
 				_btnScoreHomeMinus1 = value;
 				if (_btnScoreHomeMinus1 != null)
 				{
-					_btnScoreHomeMinus1.PreviewKeyDown += value2;
-					_btnScoreHomeMinus1.Enter += value3;
-					_btnScoreHomeMinus1.Click += value4;
+					_btnScoreHomeMinus1.PreviewKeyDown += handler;
+					_btnScoreHomeMinus1.Enter += handler1;
+					_btnScoreHomeMinus1.Click += handler2;
 				}
 			}
 		}
@@ -1486,21 +1486,21 @@ namespace Futsal_Scoreboard_Pro
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				PreviewKeyDownEventHandler value2 = ArrowKeys_PreviewKeyDown;
-				EventHandler value3 = HighlightNothing_Enter;
-				EventHandler value4 = btnScoreVisitorMinus1_Click;
+				PreviewKeyDownEventHandler handler = ArrowKeys_PreviewKeyDown;
+				EventHandler handler1 = HighlightNothing_Enter;
+				EventHandler handler2 = btnScoreVisitorMinus1_Click;
 				if (_btnScoreVisitorMinus1 != null)
 				{
-					_btnScoreVisitorMinus1.PreviewKeyDown -= value2;
-					_btnScoreVisitorMinus1.Enter -= value3;
-					_btnScoreVisitorMinus1.Click -= value4;
+					_btnScoreVisitorMinus1.PreviewKeyDown -= handler;
+					_btnScoreVisitorMinus1.Enter -= handler1;
+					_btnScoreVisitorMinus1.Click -= handler2;
 				}
 				_btnScoreVisitorMinus1 = value;
 				if (_btnScoreVisitorMinus1 != null)
 				{
-					_btnScoreVisitorMinus1.PreviewKeyDown += value2;
-					_btnScoreVisitorMinus1.Enter += value3;
-					_btnScoreVisitorMinus1.Click += value4;
+					_btnScoreVisitorMinus1.PreviewKeyDown += handler;
+					_btnScoreVisitorMinus1.Enter += handler1;
+					_btnScoreVisitorMinus1.Click += handler2;
 				}
 			}
 		}
@@ -1514,21 +1514,21 @@ namespace Futsal_Scoreboard_Pro
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				PreviewKeyDownEventHandler value2 = ArrowKeys_PreviewKeyDown;
-				EventHandler value3 = HighlightNothing_Enter;
-				EventHandler value4 = btnFoulsHomeMinus1_Click;
+				PreviewKeyDownEventHandler handler = ArrowKeys_PreviewKeyDown;
+				EventHandler handler1 = HighlightNothing_Enter;
+				EventHandler handler2 = btnFoulsHomeMinus1_Click;
 				if (_btnFoulsHomeMinus1 != null)
 				{
-					_btnFoulsHomeMinus1.PreviewKeyDown -= value2;
-					_btnFoulsHomeMinus1.Enter -= value3;
-					_btnFoulsHomeMinus1.Click -= value4;
+					_btnFoulsHomeMinus1.PreviewKeyDown -= handler;
+					_btnFoulsHomeMinus1.Enter -= handler1;
+					_btnFoulsHomeMinus1.Click -= handler2;
 				}
 				_btnFoulsHomeMinus1 = value;
 				if (_btnFoulsHomeMinus1 != null)
 				{
-					_btnFoulsHomeMinus1.PreviewKeyDown += value2;
-					_btnFoulsHomeMinus1.Enter += value3;
-					_btnFoulsHomeMinus1.Click += value4;
+					_btnFoulsHomeMinus1.PreviewKeyDown += handler;
+					_btnFoulsHomeMinus1.Enter += handler1;
+					_btnFoulsHomeMinus1.Click += handler2;
 				}
 			}
 		}
@@ -1542,21 +1542,21 @@ namespace Futsal_Scoreboard_Pro
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				PreviewKeyDownEventHandler value2 = ArrowKeys_PreviewKeyDown;
-				EventHandler value3 = btnFoulsVisitorMinus1_Click;
-				EventHandler value4 = HighlightNothing_Enter;
+				PreviewKeyDownEventHandler handler = ArrowKeys_PreviewKeyDown;
+				EventHandler handler1 = btnFoulsVisitorMinus1_Click;
+				EventHandler handler2 = HighlightNothing_Enter;
 				if (_btnFoulsVisitorMinus1 != null)
 				{
-					_btnFoulsVisitorMinus1.PreviewKeyDown -= value2;
-					_btnFoulsVisitorMinus1.Click -= value3;
-					_btnFoulsVisitorMinus1.Enter -= value4;
+					_btnFoulsVisitorMinus1.PreviewKeyDown -= handler;
+					_btnFoulsVisitorMinus1.Click -= handler1;
+					_btnFoulsVisitorMinus1.Enter -= handler2;
 				}
 				_btnFoulsVisitorMinus1 = value;
 				if (_btnFoulsVisitorMinus1 != null)
 				{
-					_btnFoulsVisitorMinus1.PreviewKeyDown += value2;
-					_btnFoulsVisitorMinus1.Click += value3;
-					_btnFoulsVisitorMinus1.Enter += value4;
+					_btnFoulsVisitorMinus1.PreviewKeyDown += handler;
+					_btnFoulsVisitorMinus1.Click += handler1;
+					_btnFoulsVisitorMinus1.Enter += handler2;
 				}
 			}
 		}
@@ -1570,24 +1570,24 @@ namespace Futsal_Scoreboard_Pro
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				PreviewKeyDownEventHandler value2 = ArrowKeys_PreviewKeyDown;
-				MouseEventHandler value3 = btnBuzzer_MouseUp;
-				MouseEventHandler value4 = btnBuzzer_MouseDown;
-				EventHandler value5 = HighlightNothing_Enter;
+				PreviewKeyDownEventHandler handler = ArrowKeys_PreviewKeyDown;
+				MouseEventHandler handler1 = btnBuzzer_MouseUp;
+				MouseEventHandler handler2 = btnBuzzer_MouseDown;
+				EventHandler handler3 = HighlightNothing_Enter;
 				if (_btnBuzzer != null)
 				{
-					_btnBuzzer.PreviewKeyDown -= value2;
-					_btnBuzzer.MouseUp -= value3;
-					_btnBuzzer.MouseDown -= value4;
-					_btnBuzzer.Enter -= value5;
+					_btnBuzzer.PreviewKeyDown -= handler;
+					_btnBuzzer.MouseUp -= handler1;
+					_btnBuzzer.MouseDown -= handler2;
+					_btnBuzzer.Enter -= handler3;
 				}
 				_btnBuzzer = value;
 				if (_btnBuzzer != null)
 				{
-					_btnBuzzer.PreviewKeyDown += value2;
-					_btnBuzzer.MouseUp += value3;
-					_btnBuzzer.MouseDown += value4;
-					_btnBuzzer.Enter += value5;
+					_btnBuzzer.PreviewKeyDown += handler;
+					_btnBuzzer.MouseUp += handler1;
+					_btnBuzzer.MouseDown += handler2;
+					_btnBuzzer.Enter += handler3;
 				}
 			}
 		}
@@ -1614,21 +1614,21 @@ namespace Futsal_Scoreboard_Pro
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				PreviewKeyDownEventHandler value2 = ArrowKeys_PreviewKeyDown;
-				EventHandler value3 = btnTimeOut_Click;
-				EventHandler value4 = HighlightNothing_Enter;
+				PreviewKeyDownEventHandler handler = ArrowKeys_PreviewKeyDown;
+				EventHandler handler1 = btnTimeOut_Click;
+				EventHandler handler2 = HighlightNothing_Enter;
 				if (_btnTimeOut != null)
 				{
-					_btnTimeOut.PreviewKeyDown -= value2;
-					_btnTimeOut.Click -= value3;
-					_btnTimeOut.Enter -= value4;
+					_btnTimeOut.PreviewKeyDown -= handler;
+					_btnTimeOut.Click -= handler1;
+					_btnTimeOut.Enter -= handler2;
 				}
 				_btnTimeOut = value;
 				if (_btnTimeOut != null)
 				{
-					_btnTimeOut.PreviewKeyDown += value2;
-					_btnTimeOut.Click += value3;
-					_btnTimeOut.Enter += value4;
+					_btnTimeOut.PreviewKeyDown += handler;
+					_btnTimeOut.Click += handler1;
+					_btnTimeOut.Enter += handler2;
 				}
 			}
 		}

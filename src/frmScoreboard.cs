@@ -453,15 +453,15 @@ namespace Futsal_Scoreboard_Pro
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				EventHandler value2 = HighlightElement_Enter;
+				EventHandler handler = HighlightElement_Enter;
 				if (_lednFoulsV != null)
 				{
-					_lednFoulsV.Enter -= value2;
+					_lednFoulsV.Enter -= handler;
 				}
 				_lednFoulsV = value;
 				if (_lednFoulsV != null)
 				{
-					_lednFoulsV.Enter += value2;
+					_lednFoulsV.Enter += handler;
 				}
 			}
 		}
@@ -475,15 +475,15 @@ namespace Futsal_Scoreboard_Pro
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				EventHandler value2 = HighlightElement_Enter;
+				EventHandler handler = HighlightElement_Enter;
 				if (_lednFoulsH != null)
 				{
-					_lednFoulsH.Enter -= value2;
+					_lednFoulsH.Enter -= handler;
 				}
 				_lednFoulsH = value;
 				if (_lednFoulsH != null)
 				{
-					_lednFoulsH.Enter += value2;
+					_lednFoulsH.Enter += handler;
 				}
 			}
 		}
@@ -497,15 +497,15 @@ namespace Futsal_Scoreboard_Pro
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				EventHandler value2 = HighlightElement_Enter;
+				EventHandler handler = HighlightElement_Enter;
 				if (_lednPeriod != null)
 				{
-					_lednPeriod.Enter -= value2;
+					_lednPeriod.Enter -= handler;
 				}
 				_lednPeriod = value;
 				if (_lednPeriod != null)
 				{
-					_lednPeriod.Enter += value2;
+					_lednPeriod.Enter += handler;
 				}
 			}
 		}
@@ -519,15 +519,15 @@ namespace Futsal_Scoreboard_Pro
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				EventHandler value2 = HighlightElement_Enter;
+				EventHandler handler = HighlightElement_Enter;
 				if (_lednScoreVisitor != null)
 				{
-					_lednScoreVisitor.Enter -= value2;
+					_lednScoreVisitor.Enter -= handler;
 				}
 				_lednScoreVisitor = value;
 				if (_lednScoreVisitor != null)
 				{
-					_lednScoreVisitor.Enter += value2;
+					_lednScoreVisitor.Enter += handler;
 				}
 			}
 		}
@@ -541,15 +541,15 @@ namespace Futsal_Scoreboard_Pro
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				EventHandler value2 = HighlightElement_Enter;
+				EventHandler handler = HighlightElement_Enter;
 				if (_lednScoreHome != null)
 				{
-					_lednScoreHome.Enter -= value2;
+					_lednScoreHome.Enter -= handler;
 				}
 				_lednScoreHome = value;
 				if (_lednScoreHome != null)
 				{
-					_lednScoreHome.Enter += value2;
+					_lednScoreHome.Enter += handler;
 				}
 			}
 		}
@@ -563,15 +563,15 @@ namespace Futsal_Scoreboard_Pro
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				EventHandler value2 = HighlightElement_Enter;
+				EventHandler handler = HighlightElement_Enter;
 				if (_ledtPeriodTime != null)
 				{
-					_ledtPeriodTime.Enter -= value2;
+					_ledtPeriodTime.Enter -= handler;
 				}
 				_ledtPeriodTime = value;
 				if (_ledtPeriodTime != null)
 				{
-					_ledtPeriodTime.Enter += value2;
+					_ledtPeriodTime.Enter += handler;
 				}
 			}
 		}
@@ -585,15 +585,15 @@ namespace Futsal_Scoreboard_Pro
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				EventHandler value2 = tmrClocks_Tick;
+				EventHandler handler = tmrClocks_Tick;
 				if (_tmrClocks != null)
 				{
-					_tmrClocks.Tick -= value2;
+					_tmrClocks.Tick -= handler;
 				}
 				_tmrClocks = value;
 				if (_tmrClocks != null)
 				{
-					_tmrClocks.Tick += value2;
+					_tmrClocks.Tick += handler;
 				}
 			}
 		}
@@ -607,15 +607,15 @@ namespace Futsal_Scoreboard_Pro
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				EventHandler value2 = mnuOptions_Click;
+				EventHandler handler = mnuOptions_Click;
 				if (_mnuOptions != null)
 				{
-					_mnuOptions.Click -= value2;
+					_mnuOptions.Click -= handler;
 				}
 				_mnuOptions = value;
 				if (_mnuOptions != null)
 				{
-					_mnuOptions.Click += value2;
+					_mnuOptions.Click += handler;
 				}
 			}
 		}
@@ -629,15 +629,15 @@ namespace Futsal_Scoreboard_Pro
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				EventHandler value2 = mnuHelp_Click;
+				EventHandler handler = mnuHelp_Click;
 				if (_mnuHelp != null)
 				{
-					_mnuHelp.Click -= value2;
+					_mnuHelp.Click -= handler;
 				}
 				_mnuHelp = value;
 				if (_mnuHelp != null)
 				{
-					_mnuHelp.Click += value2;
+					_mnuHelp.Click += handler;
 				}
 			}
 		}

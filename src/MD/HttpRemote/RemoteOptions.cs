@@ -72,15 +72,15 @@ namespace MD.HttpRemote
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				EventHandler value2 = Config_Changed;
+				EventHandler handler = Config_Changed;
 				if (_txtUsername != null)
 				{
-					_txtUsername.TextChanged -= value2;
+					_txtUsername.TextChanged -= handler;
 				}
 				_txtUsername = value;
 				if (_txtUsername != null)
 				{
-					_txtUsername.TextChanged += value2;
+					_txtUsername.TextChanged += handler;
 				}
 			}
 		}
@@ -94,15 +94,15 @@ namespace MD.HttpRemote
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				EventHandler value2 = Config_Changed;
+				EventHandler handler = Config_Changed;
 				if (_txtPassword != null)
 				{
-					_txtPassword.TextChanged -= value2;
+					_txtPassword.TextChanged -= handler;
 				}
 				_txtPassword = value;
 				if (_txtPassword != null)
 				{
-					_txtPassword.TextChanged += value2;
+					_txtPassword.TextChanged += handler;
 				}
 			}
 		}
@@ -116,15 +116,15 @@ namespace MD.HttpRemote
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				EventHandler value2 = Config_Changed;
+				EventHandler handler = Config_Changed;
 				if (_nudPort != null)
 				{
-					_nudPort.ValueChanged -= value2;
+					_nudPort.ValueChanged -= handler;
 				}
 				_nudPort = value;
 				if (_nudPort != null)
 				{
-					_nudPort.ValueChanged += value2;
+					_nudPort.ValueChanged += handler;
 				}
 			}
 		}
@@ -138,15 +138,15 @@ namespace MD.HttpRemote
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				EventHandler value2 = chkAuto_CheckedChanged;
+				EventHandler handler = chkAuto_CheckedChanged;
 				if (_chkAuto != null)
 				{
-					_chkAuto.CheckedChanged -= value2;
+					_chkAuto.CheckedChanged -= handler;
 				}
 				_chkAuto = value;
 				if (_chkAuto != null)
 				{
-					_chkAuto.CheckedChanged += value2;
+					_chkAuto.CheckedChanged += handler;
 				}
 			}
 		}
@@ -160,15 +160,15 @@ namespace MD.HttpRemote
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				EventHandler value2 = btnStartStop_Click;
+				EventHandler handler = btnStartStop_Click;
 				if (_btnStartStop != null)
 				{
-					_btnStartStop.Click -= value2;
+					_btnStartStop.Click -= handler;
 				}
 				_btnStartStop = value;
 				if (_btnStartStop != null)
 				{
-					_btnStartStop.Click += value2;
+					_btnStartStop.Click += handler;
 				}
 			}
 		}
