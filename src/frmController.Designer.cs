@@ -1655,13 +1655,13 @@ namespace Futsal_Scoreboard_Pro
 			}
 			else
 			{
-				MyProject.Forms.frmScoreboard.frmScoreboard_KeyDown(RuntimeHelpers.GetObjectValue(sender), e);
+				MyProject.Forms.frmScoreboard.frmScoreboard_KeyDown(sender, e);
 			}
 		}
 
 		private void frmController_KeyUp(object sender, KeyEventArgs e)
 		{
-			MyProject.Forms.frmScoreboard.frmScoreboard_KeyUp(RuntimeHelpers.GetObjectValue(sender), e);
+			MyProject.Forms.frmScoreboard.frmScoreboard_KeyUp(sender, e);
 		}
 
 		private void frmController_Load(object sender, EventArgs e)
@@ -1689,9 +1689,8 @@ namespace Futsal_Scoreboard_Pro
 			if (!Information.IsNothing(m_oStretch))
 			{
 				m_oCover.Cover();
-				MD.Common.Stretch stretch = m_oStretch;
 				Collection statics = null;
-				stretch.StretchProps(ref statics);
+				m_oStretch.StretchProps(ref statics);
 				m_oCover.Uncover();
 				MyHighlight.SelectedElement(null, false);
 				if (!Information.IsNothing(tasTitle))

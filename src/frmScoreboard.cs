@@ -669,9 +669,8 @@ namespace Futsal_Scoreboard_Pro
 			if (!Information.IsNothing(m_oStretch))
 			{
 				m_oCover.Cover();
-				MD.Common.Stretch stretch = m_oStretch;
 				Collection statics = null;
-				stretch.StretchProps(ref statics);
+				m_oStretch.StretchProps(ref statics);
 				m_oCover.Uncover();
 				MyHighlight.SelectedElement(null, false);
 				RefreshFonts();

@@ -48,7 +48,7 @@ namespace MD.HttpRemote
 			btnStartStop = new Button();
 			lblAddress = new Label();
 			txtPassword.PasswordChar = '*';
-			nudPort.Maximum = 65535m;
+			nudPort.Maximum = IPEndPoint.MaxPort;
 			chkAuto.Text = "Auto";
 			lblAddress.AutoSize = true;
 			AddRow("User name:", txtUsername, 3);

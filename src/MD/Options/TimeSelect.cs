@@ -106,9 +106,9 @@ namespace MD.Options
 				m_oTime = value;
 				// The boxes are set together; their own change handlers wait until all are set.
 				m_bShowing = true;
-				bool hours = udHours.Maximum > 0;
-				udHours.Value = hours ? (long)value.TotalHours : 0;
-				udMinutes.Value = hours ? value.Minutes : (long)value.TotalMinutes;
+				bool showHours = udHours.Maximum > 0;
+				udHours.Value = showHours ? (long)value.TotalHours : 0;
+				udMinutes.Value = showHours ? value.Minutes : (long)value.TotalMinutes;
 				udSeconds.Value = Math.Round(value.Seconds + value.Milliseconds / 1000m, udSeconds.DecimalPlaces);
 				m_bShowing = false;
 				TimeSelect me = this;
